@@ -163,6 +163,11 @@ namespace PwdGen
 
   #region Initialize
 
+  /// <summary>
+  /// Lizenztext einer gültigen Lizenzdatei im Programmordner, sonst "".
+  /// </summary>
+  public static string LicData = "";
+
   public static void Initialize()
    {
     System.IO.FileInfo fi = new System.IO.FileInfo(System.Reflection.Assembly.GetExecutingAssembly().Location);
@@ -172,6 +177,8 @@ namespace PwdGen
     // The settings file sits next to the program and shares its name, with the extension changed
     // to ".ini".
     HlpMain.Settings.IniFile = Fnc.ChangeExtension(fi.FullName, ".ini");
+
+    HlpMain.LicData = new CyreriaLic().CheckLicense("Password Generator", HlpMain.Settings.AppPath);
 
     // Settings must be read before the word lists, because LoadWordlists filters files by
     // Settings.SelectedWordFiles.

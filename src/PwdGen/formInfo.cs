@@ -54,87 +54,87 @@ namespace PwdGen
 			int n;
 			try
 				{
-				n = System.Convert.ToInt32(Lang.GetStr("General.Font.Size", "8"));
+				n = System.Convert.ToInt32(Lng.Str("General.Font.Size", "8"));
 				}
 			catch
 				{
 				n = 8;
 				}
-			this.Font = new Font(Lang.GetStr("General.Font.Name", "Tahoma"), n);
-			lblProdName.Font = new Font(Lang.GetStr("General.Font.Name", "Tahoma"), n, FontStyle.Bold);
+			this.Font = new Font(Lng.Str("General.Font.Name", "Tahoma"), n);
+			lblProdName.Font = new Font(Lng.Str("General.Font.Name", "Tahoma"), n, FontStyle.Bold);
 			lblLanguage.Font = lblProdName.Font;
 
-			this.Text	= Lang.GetStr(
+			this.Text	= Lng.Str(
 				"About.Form.Title",
 				"Info über {0}",
 				pFileVersionInfo.ProductName);
 
 			lblProdName.Text	= pFileVersionInfo.ProductName;
-			lblDesc.Text	= Lang.GetStr(
+			lblDesc.Text	= Lng.Str(
 				"About.lblDesc",
 				"Ein leistungsstarker und flexibler Passwort-Generator");
-			lblVersion.Text	= Lang.GetStr(
+			lblVersion.Text	= Lng.Str(
 				"About.lblVersion",
 				"Version {0}",
 				pFileVersionInfo.ProductVersion);
 
 			lblCopy.Text	= pFileVersionInfo.LegalCopyright;
 
-			lblRights.Text	= Lang.GetStr(
+			lblRights.Text	= Lng.Str(
 				"About.lblRights",
 				"Alle Rechte vorbehalten.");
 
-			grpAuthor.Text	= Lang.GetStr(
+			grpAuthor.Text	= Lng.Str(
 				"About.grpAuthor",
 				"Autor");
-			lblWebsite.Text	= Lang.GetStr(
+			lblWebsite.Text	= Lng.Str(
 				"About.lblWebsite",
 				"Webseite:");
-			lblEMail.Text	= Lang.GetStr(
+			lblEMail.Text	= Lng.Str(
 				"About.lblEMail",
 				"E-Mail:");
-			grpLang.Text	= Lang.GetStr(
+			grpLang.Text	= Lng.Str(
 				"About.grpLang",
 				"Übersetzung");
-			lblLanguage.Text	= Lang.CurrentLanguage;
-			if (Lang.CurrentLanguage == "")
+			lblLanguage.Text	= Lng.CurrentLanguage;
+			if (Lng.CurrentLanguage == "")
 				{
-				lblLanguage.Text	= Lang.DefaultLanguageName;
+				lblLanguage.Text	= Lng.DefaultLanguageName;
 				}
-			lblTranslator.Text	= Lang.GetStr(
+			lblTranslator.Text	= Lng.Str(
 				"About.lblTranslator",
 				"Übersetzer:");
-			lblTranslatorName.Text	= Lang.GetStr(
+			lblTranslatorName.Text	= Lng.Str(
 				"Language.Translator.Name",
 				"Jan Beispiel");
-			lblLangWebsite.Text	= Lang.GetStr(
+			lblLangWebsite.Text	= Lng.Str(
 				"About.lblWebsite",
 				"Webseite:");
-			lblLangEMail.Text	= Lang.GetStr(
+			lblLangEMail.Text	= Lng.Str(
 				"About.lblEMail",
 				"E-Mail:");
-			lnkLangWebsite.Text	= Lang.GetStr(
+			lnkLangWebsite.Text	= Lng.Str(
 				"Language.Translator.Website",
 				"www.author.example");
-			lnkLangEMail.Text	= Lang.GetStr(
+			lnkLangEMail.Text	= Lng.Str(
 				"Language.Translator.EMail",
 				"info@author.example");
-			string sFlag = Lang.GetStr(
+			string sFlag = Lng.Str(
 				"Language.FlagImageFile",
 				"");
-			if (sFlag != "" && System.IO.File.Exists(Lang.LanguagePath + sFlag))
+			if (sFlag != "" && System.IO.File.Exists(Lng.LanguagePath + sFlag))
 				{
 				picLang.Image = System.Drawing.Image.FromFile(
-					Lang.LanguagePath + sFlag);
+					Lng.LanguagePath + sFlag);
 				picLang.Left	= 104 - picLang.Width;
 				}
 
-			grpReg.Text	= Lang.GetStr(
+			grpReg.Text	= Lng.Str(
 				"About.grpReg",
 				"Registrierung");
 			if (HlpMain.LicData == "")
 				{
-				txtReg.Text = Lang.GetStr(
+				txtReg.Text = Lng.Str(
 					"About.txtRegDefault",
 					"Kostenlose Version\\w" + "\\w(Keine gültige Lizenzdatei)");
 				}
@@ -143,7 +143,7 @@ namespace PwdGen
 				txtReg.Text	= HlpMain.LicData;
 				}
 
-			btnClose.Text = Lang.GetStr(
+			btnClose.Text = Lng.Str(
 				"General.Button.Close",
 				"Schließen");
 			}
@@ -185,7 +185,7 @@ namespace PwdGen
 			{
 			Process	pProcess = new Process();
 			pProcess.StartInfo.FileName	= "http://"
-				+ Lang.GetStr("Language.Translator.Website", "www.author.example");
+				+ Lng.Str("Language.Translator.Website", "www.author.example");
 			pProcess.StartInfo.UseShellExecute = true;
 			pProcess.Start();
 			}
@@ -199,7 +199,7 @@ namespace PwdGen
 				pFileVersionInfo.ProductName);
 			sSubject	= HttpUtility.UrlEncode(sSubject).Replace("+", "%20");
 			pProcess.StartInfo.FileName	= "mailto:"
-				+ Lang.GetStr("Language.Translator.EMail", "info@author.example")
+				+ Lng.Str("Language.Translator.EMail", "info@author.example")
 				+ "?subject=" + sSubject;
 			pProcess.StartInfo.UseShellExecute = true;
 			pProcess.Start();

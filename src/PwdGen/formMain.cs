@@ -2873,7 +2873,7 @@ namespace PwdGen
 
         private void mnuHelpAbout_Click(object sender, EventArgs e)
         {
-            formAbout dlg = new formAbout();
+            formInfo dlg = new formInfo();
 
             dlg.ShowDialog(Form.ActiveForm);
             dlg.Dispose();
