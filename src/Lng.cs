@@ -45,7 +45,7 @@ class Lng
 				// This strips the four characters of ".lng", then the folder part. For example,
 				// "C:\Lang\English.lng" becomes "English".
 				sLng = LangFile.Substring(0, LangFile.Length - 4);
-				sLng = sLng.Substring(sLng.LastIndexOf('\\') + 1);
+				sLng = sLng.Substring(sLng.LastIndexOfAny(new char[] { '\\', '/' }) + 1);
 
 				tItem = mnuItem.DropDownItems.Add(sLng, null, onClick);
 
@@ -75,7 +75,7 @@ class Lng
 			foreach (string LangFile in saLangFiles)
 				{
 				sLng = LangFile.Substring(0, LangFile.Length - 4);
-				sLng = sLng.Substring(sLng.LastIndexOf('\\') + 1);
+				sLng = sLng.Substring(sLng.LastIndexOfAny(new char[] { '\\', '/' }) + 1);
 
 				cmbComboBox.Items.Add(sLng);
 			}
@@ -296,7 +296,7 @@ class Lng
 	{
 		if (String.IsNullOrEmpty(sFileName)) return "";
 
-		int iPos = sFileName.LastIndexOf('\\');
+		int iPos = sFileName.LastIndexOfAny(new char[] { '\\', '/' });
 
 		if (iPos < 0) return "";
 
@@ -335,8 +335,8 @@ class Lng
 
 		foreach (string s in saFiles)
 		{
-			// Only the part after the last backslash is tested. A path with no backslash gives "",
-			// which does not match and is dropped.
+			// Only the part after the last backslash or slash is tested. A path with neither gives
+			// "", which does not match and is dropped.
 			if (rx.IsMatch(GetFileName(s)) == true)
 			{
 				alFiles.Add(s);

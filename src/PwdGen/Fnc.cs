@@ -235,9 +235,9 @@ namespace PwdGen
             if (string.IsNullOrEmpty(sFileName))
                 return string.Empty;
 
-            // Only a backslash counts as a separator; a name without one returns "", not the name
-            // itself.
-            int iPos = sFileName.LastIndexOf('\\');
+            // A backslash or a slash counts as a separator; a name without one returns "", not the
+            // name itself.
+            int iPos = sFileName.LastIndexOfAny(new char[] { '\\', '/' });
             if (iPos < 0)
                 return "";
 
@@ -439,12 +439,61 @@ namespace PwdGen
             ArrayList ar = new ArrayList();
             foreach (string sFile in sFandF)
             {
-                // The match runs on the name after the last backslash only, so the folder part
-                // never affects the result.
+                // The match runs on the name after the last backslash or slash only, so the folder
+                // part never affects the result.
                 if (regex1.IsMatch(GetFileName(sFile)))
                     ar.Add(sFile);
             }
             return (string[])ar.ToArray(typeof(string));
+        }
+        //-------------------------------------------------------------------------------------------------
+        /// <summary>
+        /// Returns the first license file (*.lic) of a folder
+        /// </summary>
+        /// <returns>The full filename, or "" if there is none or the folder can't be read</returns>
+        /// <param name="sPath">The folder</param>
+        public static string GetFirstLicenseFile(string sPath)
+        {
+            try
+            {
+                string[] sFiles = GetFiles(sPath, "*.lic", SearchOption.TopDirectoryOnly);
+                if (sFiles.Length > 0)
+                    return sFiles[0];
+            }
+            catch
+            {
+            }
+            return "";
+        }
+        //-------------------------------------------------------------------------------------------------
+        /// <summary>
+        /// Converts a hex string (two hex digits per char) to a string
+        /// </summary>
+        /// <returns>The string, one char per byte value</returns>
+        /// <param name="sHex">The hex string, upper or lower case</param>
+        public static string HexStrToStr(string sHex)
+        {
+            StringBuilder sbString = new StringBuilder();
+
+            for (int i = 0; i + 1 < sHex.Length; i += 2)
+                sbString.Append((char)Convert.ToByte(sHex.Substring(i, 2), 16));
+
+            return sbString.ToString();
+        }
+        //-------------------------------------------------------------------------------------------------
+        /// <summary>
+        /// Converts a string to a hex string (two hex digits per char)
+        /// </summary>
+        /// <returns>The hex string</returns>
+        /// <param name="sString">The string</param>
+        public static string StrToHexStr(string sString)
+        {
+            StringBuilder sbHex = new StringBuilder();
+
+            foreach (char c in sString)
+                sbHex.Append(((int)c).ToString("X2"));
+
+            return sbHex.ToString();
         }
     }
 }
