@@ -160,7 +160,7 @@ namespace PwdGen
             nudSeqAlphaW.Value = HlpMain.Settings.PwCheck.SeqAlpha;
             nudSeqAlphaNoCaseW.Value = HlpMain.Settings.PwCheck.SeqAlphaNoCase;
             nudSeqNumberW.Value = HlpMain.Settings.PwCheck.SeqNumber;
-            nudSeqAlphaRevW.Value = HlpMain.Settings.PwCheck.SeqNumberRev;
+            nudSeqAlphaRevW.Value = HlpMain.Settings.PwCheck.SeqAlphaRev;
             nudSeqAlphaRevNoCaseW.Value = HlpMain.Settings.PwCheck.SeqAlphaRevNoCase;
             nudSeqNumberRevW.Value = HlpMain.Settings.PwCheck.SeqNumberRev;
             nudSeqAlphaKbdW.Value = HlpMain.Settings.PwCheck.SeqAlphaKbd;
@@ -302,7 +302,7 @@ namespace PwdGen
             HlpMain.Settings.PwCheck.SeqAlpha = (int)nudSeqAlphaW.Value;
             HlpMain.Settings.PwCheck.SeqAlphaNoCase = (int)nudSeqAlphaNoCaseW.Value;
             HlpMain.Settings.PwCheck.SeqNumber = (int)nudSeqNumberW.Value;
-            HlpMain.Settings.PwCheck.SeqNumberRev = (int)nudSeqAlphaRevW.Value;
+            HlpMain.Settings.PwCheck.SeqAlphaRev = (int)nudSeqAlphaRevW.Value;
             HlpMain.Settings.PwCheck.SeqAlphaRevNoCase = (int)nudSeqAlphaRevNoCaseW.Value;
             HlpMain.Settings.PwCheck.SeqNumberRev = (int)nudSeqNumberRevW.Value;
             HlpMain.Settings.PwCheck.SeqAlphaKbd = (int)nudSeqAlphaKbdW.Value;
