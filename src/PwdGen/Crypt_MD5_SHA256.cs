@@ -59,6 +59,20 @@ namespace PwdGen
         }
 
 
+        // Runden beider Verfahren: abwechselnd Passwort und letzter Hash, dazu Salt und Passwort
+        private static byte[] Rounds(HashAlgorithm h, byte[] hash, byte[] pw, byte[] salt, int iCount)
+        {
+            for (int i = 0; i < iCount; i++)
+            {
+                hash = h.ComputeHash(Join((i & 1) == 1 ? pw : hash,
+                                          i % 3 != 0 ? salt : new byte[0],
+                                          i % 7 != 0 ? pw : new byte[0],
+                                          (i & 1) == 1 ? hash : pw));
+            }
+            return hash;
+        }
+
+
         private static string CryptMD5(byte[] pw, string salt)
         {
             MD5 md5 = MD5.Create();
@@ -69,19 +83,10 @@ namespace PwdGen
             ctx.Write(pw, 0, pw.Length);
             ctx.Write(Encoding.ASCII.GetBytes("$1$"), 0, 3);
             ctx.Write(s, 0, s.Length);
-            for (int pl = pw.Length; pl > 0; pl -= 16)
-                ctx.Write(alt, 0, Math.Min(16, pl));
+            ctx.Write(Repeat(alt, pw.Length), 0, pw.Length);
             for (int i = pw.Length; i > 0; i >>= 1)
-                ctx.WriteByte((i & 1) == 1 ? (byte)0 : (pw.Length > 0 ? pw[0] : (byte)0));
-            byte[] f = md5.ComputeHash(ctx.ToArray());
-
-            for (int i = 0; i < 1000; i++)
-            {
-                f = md5.ComputeHash(Join((i & 1) == 1 ? pw : f,
-                                         i % 3 != 0 ? s : new byte[0],
-                                         i % 7 != 0 ? pw : new byte[0],
-                                         (i & 1) == 1 ? f : pw));
-            }
+                ctx.WriteByte((i & 1) == 1 ? (byte)0 : pw[0]);
+            byte[] f = Rounds(md5, md5.ComputeHash(ctx.ToArray()), pw, s, 1000);
 
             StringBuilder sb = new StringBuilder("$1$" + salt + "$");
             To64(sb, f[0], f[6], f[12], 4);
@@ -129,13 +134,7 @@ namespace PwdGen
             for (int i = 0; i < 16 + a[0]; i++) ctx.Write(s, 0, s.Length);
             byte[] ds = Repeat(sha.ComputeHash(ctx.ToArray()), s.Length);
 
-            for (int i = 0; i < 5000; i++)
-            {
-                a = sha.ComputeHash(Join((i & 1) == 1 ? p : a,
-                                         i % 3 != 0 ? ds : new byte[0],
-                                         i % 7 != 0 ? p : new byte[0],
-                                         (i & 1) == 1 ? a : p));
-            }
+            a = Rounds(sha, a, p, ds, 5000);
 
             StringBuilder sb = new StringBuilder("$5$" + salt + "$");
             for (int i = 0; i < 10; i++)
