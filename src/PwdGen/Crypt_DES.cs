@@ -11,6 +11,7 @@ namespace PwdGen
     public static class Crypt_DES
     {
         private const string Itoa64 = "./0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz";
+        private static readonly Random Rnd = new Random();
 
         #region DES-Tabellen (Positionen 1-basiert)
         private static readonly int[] IP = {
@@ -85,8 +86,7 @@ namespace PwdGen
         /// </summary>
         public static string Crypt(string password)
         {
-            Random rnd = new Random();
-            return Crypt("" + Itoa64[rnd.Next(64)] + Itoa64[rnd.Next(64)], password);
+            return Crypt("" + Itoa64[Rnd.Next(64)] + Itoa64[Rnd.Next(64)], password);
         }
 
 
