@@ -93,8 +93,8 @@ namespace PwdGen
 					MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return false;
 			}
-			// Rejects W combined with other codes in one group, either after W or before it.
-			if (Regex.IsMatch(sSet, @"\[W[^\]]+\]") || Regex.IsMatch(sSet, @"\[[^\[]+W\]"))
+			// Rejects w or W combined with other codes in one group, either after w/W or before it.
+			if (Regex.IsMatch(sSet, @"\[[wW][^\]]+\]") || Regex.IsMatch(sSet, @"\[[^\[]+[wW]\]"))
 			{
 				MessageBox.Show(Lng.Str("Main.Msg.PwSetSyllablesOtherText",
 					"Wortsilben können nicht mit anderen Zeichen gemeinsam verwendet werden."),
@@ -347,10 +347,10 @@ namespace PwdGen
 				// Zahl ermitteln
 				string sNumStr = "";
 				// After a '*' inside brackets the digits up to the next ']' are read as the repeat
-				// count. A '*' with no closing ']' after it runs past the end of the string and
-				// throws.
+				// count. Without a closing ']' they are read up to the end of the pattern, and the
+				// group is closed there.
 				i++;
-				while (sPwSet[i] != ']')
+				while (i < sPwSet.Length && sPwSet[i] != ']')
 				{
 					sNumStr += sPwSet[i].ToString();		// Normales Zeichen
 					i++;
@@ -360,9 +360,8 @@ namespace PwdGen
 				try { iNum = Convert.ToInt32(sNumStr); }
 				catch { iNum = 1; }
 				if (iNum < 1) iNum = 1;
-				// Counts above 99 fall back to 2, not to 99; counts below 1 or unparsable counts
-				// become 1.
-				if (iNum > 99) iNum = 2;
+				// Counts above 99 become 99; counts below 1 or unparsable counts become 1.
+				if (iNum > 99) iNum = 99;
 
 				// The ']' closes the current group, and each further copy adds another bracketed
 				// group. Example: "[a*3]" becomes "[a][a][a]".

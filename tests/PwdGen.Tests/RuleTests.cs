@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace PwdGen.Tests
@@ -46,6 +47,22 @@ namespace PwdGen.Tests
             string des = Crypt_DES.Crypt("secret");
             Assert.Matches("^[./0-9A-Za-z]{13}$", des);
             Assert.Equal(Crypt_DES.Crypt(des.Substring(0, 2), "secret"), des);
+        }
+
+        // Muster des Tabs "Erweitert", wie GeneratePwExt sie prüft
+        [Fact]
+        public void PatternRules_UnclosedGroupIsClosed_SyllablesWithOtherCodesAreRefused_CountsStopAt99()
+        {
+            string sSet = Pwd.ParsePwSet("ab[a*3");
+            Assert.Equal("ab[a][a][a]", sSet);
+            Assert.True(Pwd.CheckCharSet(sSet));
+            Assert.Matches("^ab[a-z]{3}$", Pwd.GetSimplePwd(sSet));
+
+            foreach (string s in new[] { "[wA]", "[Aw]" })
+                Assert.Equal("Wortsilben können nicht mit anderen Zeichen gemeinsam verwendet werden.",
+                    Ui.Message(() => Assert.False(Pwd.CheckCharSet(Pwd.ParsePwSet(s))), DialogResult.OK));
+
+            Assert.Equal(99, Pwd.GetSimplePwd(Pwd.ParsePwSet("[a*150]")).Length);
         }
 
         [Fact]
