@@ -70,7 +70,7 @@ class Lang
 				n = sLine.IndexOf('=');		// '=' gefunden, Ident links, Wert rechts
 				if (n >= 0)
 					{
-					sKey = sLine.Substring(0, n);
+					sKey = sLine.Substring(0, n).TrimEnd();
 					sVal = sLine.Substring(n+1).TrimStart();
 					sVal = FormatLangStr(sVal);
 					try

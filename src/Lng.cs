@@ -318,12 +318,12 @@ class Lng
 		//-----------------
 		//replace wildcards with regular expression
 
-		//Wildcard-characters in regex are: . -> \. , * -> .*, ? -> .?
+		//Wildcard-characters in regex are: * -> .*, ? -> .?, all other characters are escaped
 		//Not supported are: #, [], ,,-, !
 
-		sFileMask = sFileMask.Replace(".", "\\.");
-		sFileMask = sFileMask.Replace("*", ".*");
-		sFileMask = sFileMask.Replace("?", ".?");
+		sFileMask = Regex.Escape(sFileMask);
+		sFileMask = sFileMask.Replace("\\*", ".*");
+		sFileMask = sFileMask.Replace("\\?", ".?");
 		sFileMask = "^" + sFileMask + "$";
 
 		Regex rx = new Regex(sFileMask,

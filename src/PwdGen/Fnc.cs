@@ -92,12 +92,17 @@ namespace PwdGen
                             {
                                 bInComment = false;
                                 sLine = sLineBuffer + sLine.Remove(0, iPos + 2);
+                                sLineBuffer = "";
                             }
                         }
                         else
                         {
                             iPos = sLine.IndexOf(@"/*", StringComparison.Ordinal);
-                            if (iPos > -1)
+                            // A comment that closes on the same line is cut out and the line goes on
+                            int iEnd = iPos > -1 ? sLine.IndexOf(@"*/", iPos + 2, StringComparison.Ordinal) : -1;
+                            if (iEnd > -1)
+                                sLine = sLine.Remove(iPos, iEnd + 2 - iPos);
+                            else if (iPos > -1)
                             {
                                 bInComment = true;
                                 sLine = sLine.Remove(iPos);
@@ -271,10 +276,10 @@ namespace PwdGen
         {
             string sResult = GetFileName(sFileName);
             string sExt = GetFileExt(sFileName);
-            // "C:\x\report.txt" gives 10 - 3 - 1 = 6, so "report". Without a dot iLen is -1 and
-            // the whole name is kept.
+            // "C:\x\report.txt" gives 10 - 3 - 1 = 6, so "report". A name without a dot is kept
+            // whole.
             int iLen = sResult.Length - sExt.Length - 1;
-            if (iLen < 0)
+            if (iLen < 0 || sResult.IndexOf('.') < 0)
                 iLen = sResult.Length;
             return sResult.Substring(0, iLen);
         }
@@ -422,14 +427,13 @@ namespace PwdGen
             // Directory.GetFiles also returns short (8.3) name matches, so a mask like "*.txt" can
             // return "a.txta"; the results are filtered again against the long file name with a
             // regex built from the mask.
-            sFileMask = sFileMask.Replace(".", "\\.");
-            sFileMask = sFileMask.Replace("*", ".*");
+            sFileMask = Regex.Escape(sFileMask);
+            sFileMask = sFileMask.Replace("\\*", ".*");
             // "?" becomes ".?", so it matches zero or one char; "a?.txt" matches both "a.txt" and
             // "ab.txt".
-            sFileMask = sFileMask.Replace("?", ".?");
+            sFileMask = sFileMask.Replace("\\?", ".?");
             // Anchored so the whole file name must match; "*.txt" becomes "^.*\.txt$". Other regex
-            // characters in the mask (such as "+" or "(") are not escaped and keep their regex
-            // meaning.
+            // characters in the mask (such as "+" or "(") are escaped and match themselves.
             sFileMask = "^" + sFileMask + "$";
 
             Regex regex1 = new Regex(sFileMask, RegexOptions.Compiled |

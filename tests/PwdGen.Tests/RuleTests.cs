@@ -92,6 +92,17 @@ namespace PwdGen.Tests
             Assert.Equal(new[] { Path.Combine(sDir, "a.txt") }, Fnc.GetFiles(sDir, "*.txt", SearchOption.TopDirectoryOnly));
             Assert.Equal("default wordlist", Fnc.GetFileTitle("/app/Wordlists/default wordlist.txt"));
             Assert.Equal("report", Fnc.GetFileTitle(@"C:\x\report.txt"));
+            Assert.Equal("report", Fnc.GetFileTitle(@"C:\x\report"));
+        }
+
+        [Fact]
+        public void WordlistComments_CloseOnTheirOwnLine_AndLeaveNoTextOfAnEarlierComment()
+        {
+            string sFile = Path.Combine(NewDir(), "w.txt");
+            File.WriteAllText(sFile, "a /* x */ b\nc\nd /* e\nf */ g\n/* h\ni */ j\nk // l\n");
+            var list = new System.Collections.Generic.List<string>();
+            Assert.True(Fnc.AddTextFileToStringList(sFile, ref list, true, false, true));
+            Assert.Equal(new[] { "a  b", "c", "d g", "j", "k" }, list);
         }
 
         [Fact]
@@ -112,6 +123,12 @@ namespace PwdGen.Tests
             finally { Lng.LoadLanguage(Lng.DefaultLanguageName); }
 
             Assert.Equal("1 und 2 {0}", Lng.Str("X", "{0} und {1} {{}0{}}", "1\02"));
+
+            File.WriteAllText(Path.Combine(sDir, "Spaces.lng"), "A  = spaced A\n");
+            Lang.LanguagePath = sDir + "/";
+            Assert.True(Lang.LoadLanguage("Spaces"));
+            Assert.Equal("spaced A", Lang.GetStr("A", "de A"));
+            Lang.LoadLanguage(Lang.DefaultLanguageName);
         }
     }
 }
