@@ -218,8 +218,8 @@ namespace PwdGen
             // Basis-Einträge schreiben
             if( HlpMain.Settings.IEIntegration.Enabled )
                 {
-                // Any failure while writing is swallowed. The IEIntegration values set above stay
-                // in HlpMain.Settings even when no registry entry was written.
+                // When writing fails (e.g. for all users without administrator rights), the
+                // integration is switched off again in HlpMain.Settings and the user is told.
                 try
                     {
                     // Registry.SetValue takes a full path starting with a root name and creates
@@ -259,7 +259,12 @@ namespace PwdGen
                             "Default Visible", "NO" );
                         }
                     }
-                catch { }
+                catch
+                    {
+                    HlpMain.Settings.IEIntegration.Enabled = false;
+                    MessageBox.Show( Lng.Str( "Settings.Msg.IntegrateErrText", "Die Integration in den Internet Explorer konnte nicht eingetragen werden." ),
+                        Lng.Str( "Settings.Msg.IntegrateErrTitle", "Integration fehlgeschlagen" ), MessageBoxButtons.OK, MessageBoxIcon.Error );
+                    }
                 }
 
             ///////////////////////

@@ -173,6 +173,21 @@ namespace PwdGen.Tests
                 Ui.Click(d, "btnOk");
             });
             Assert.Null(Registry.CurrentUser.OpenSubKey(IEKey));
+
+            // Eine Datei anstelle des Schlüsselordners in Monos Registry lässt das Schreiben scheitern
+            string sBlock = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), ".mono", "registry", "CurrentUser", IEKey.ToLower().Replace('\\', '/'));
+            Directory.CreateDirectory(Path.GetDirectoryName(sBlock));
+            File.WriteAllText(sBlock, "");
+            try
+            {
+                Ui.Modal<formSettings>(() => Ui.Click(main, "mnuExtrasSettings"), d =>
+                {
+                    Ui.Get<CheckBox>(d, "chkIntegrate").Checked = true;
+                    Assert.Contains("Integration", Ui.Message(() => Ui.Click(d, "btnOk"), DialogResult.OK));
+                });
+            }
+            finally { File.Delete(sBlock); }
+            Assert.False(HlpMain.Settings.IEIntegration.Enabled);
             main.Close();
         }
     }
