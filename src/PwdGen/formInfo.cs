@@ -217,6 +217,9 @@ namespace PwdGen
 				{
 					components.Dispose();
 				}
+				// Das Flaggenbild gibt die Datei frei
+				if(picLang.Image != null)
+					picLang.Image.Dispose();
 			}
 			base.Dispose( disposing );
 		}

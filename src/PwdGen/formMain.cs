@@ -474,7 +474,7 @@ namespace PwdGen
             // 
             pmnuPwListSaveAll.Image = ((Image)(resources.GetObject("pmnuPwListSaveAll.Image")));
             pmnuPwListSaveAll.Name = "pmnuPwListSaveAll";
-            pmnuPwListSaveAll.ShortcutKeys = ((Keys)((Keys.S | Keys.Shift | Keys.Control)));
+            pmnuPwListSaveAll.ShortcutKeys = ((Keys)((Keys.S | Keys.Control | Keys.Alt)));
             pmnuPwListSaveAll.Size = new Size(331, 22);
             pmnuPwListSaveAll.Text = "Alles speichern unter...";
             pmnuPwListSaveAll.Click += new EventHandler(mnuEditSaveAll_Click);

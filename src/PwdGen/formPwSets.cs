@@ -194,7 +194,7 @@ namespace PwdGen
       if (i < 0) { return; }
       
       DialogResult DlgResult;
-      DlgResult = MessageBox.Show(Lng.Str("PwSets.Msg.SetDeleteText", "Soll die Vorlage mit der Bezeichnung \"{0}\" gelöscht werden?", txtTitle.Text),
+      DlgResult = MessageBox.Show(Lng.Str("PwSets.Msg.SetDeleteText", "Soll die Vorlage mit der Bezeichnung \"{0}\" gelöscht werden?", HlpMain.Settings.PwSets[i].Title),
           Lng.Str("PwSets.Msg.SetDeleteTitle", "Passwortvorlage entfernen"), MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
       if (DlgResult == System.Windows.Forms.DialogResult.Yes)
       {
@@ -210,6 +210,8 @@ namespace PwdGen
     }
     private void tbTemplateExport_Click(object sender, EventArgs e)
     {
+      // Double-click and Enter reach this too; as with the export controls, an empty pattern is not sent.
+      if (txtPwSet.Text == "") { return; }
       PwSetToGenerator.Title = txtTitle.Text; PwSetToGenerator.Desc = txtDesc.Text; PwSetToGenerator.PwSet = txtPwSet.Text;
       PwSetToGenerator.Special = txtSpecial.Text; PwSetToGenerator.Exclude = chkExclude.Checked; PwSetToGenerator.Excluded = txtExclude.Text;
       PwSetToGenerator.NoRepeat = chkNoRepeat.Checked; PwSetToGenerator.SpecialReplace = chkSpecialReplace.Checked;
