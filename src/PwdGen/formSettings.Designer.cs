@@ -36,7 +36,7 @@ namespace PwdGen
             this.lblSpecialReplace = new System.Windows.Forms.Label();
             this.txtSpecialChars = new System.Windows.Forms.TextBox();
             this.lblSpecialChars = new System.Windows.Forms.Label();
-            this.txtSepcReplTo = new System.Windows.Forms.TextBox();
+            this.txtSpecReplTo = new System.Windows.Forms.TextBox();
             this.txtSpecReplFrom = new System.Windows.Forms.TextBox();
             this.lblSpecReplTo = new System.Windows.Forms.Label();
             this.lblSpecReplFrom = new System.Windows.Forms.Label();
@@ -96,7 +96,7 @@ namespace PwdGen
             this.lblRequireOk1 = new System.Windows.Forms.Label();
             this.lblPwChkReqLen = new System.Windows.Forms.Label();
             this.lblPwChkStrength = new System.Windows.Forms.Label();
-            this.piRequireWarn2 = new System.Windows.Forms.PictureBox();
+            this.picRequireWarn2 = new System.Windows.Forms.PictureBox();
             this.picRequireOk2 = new System.Windows.Forms.PictureBox();
             this.lblPwChkReqLow = new System.Windows.Forms.Label();
             this.picRequireOk1 = new System.Windows.Forms.PictureBox();
@@ -150,7 +150,7 @@ namespace PwdGen
             ( (System.ComponentModel.ISupportInitialize)(this.nudRepeatedCharsW) ).BeginInit();
             ( (System.ComponentModel.ISupportInitialize)(this.picNotesWarn1) ).BeginInit();
             this.grpPwChkRequire.SuspendLayout();
-            ( (System.ComponentModel.ISupportInitialize)(this.piRequireWarn2) ).BeginInit();
+            ( (System.ComponentModel.ISupportInitialize)(this.picRequireWarn2) ).BeginInit();
             ( (System.ComponentModel.ISupportInitialize)(this.picRequireOk2) ).BeginInit();
             ( (System.ComponentModel.ISupportInitialize)(this.picRequireOk1) ).BeginInit();
             ( (System.ComponentModel.ISupportInitialize)(this.picRequireGood2) ).BeginInit();
@@ -269,7 +269,7 @@ namespace PwdGen
             this.grpPwSent.Controls.Add( this.lblSpecialReplace );
             this.grpPwSent.Controls.Add( this.txtSpecialChars );
             this.grpPwSent.Controls.Add( this.lblSpecialChars );
-            this.grpPwSent.Controls.Add( this.txtSepcReplTo );
+            this.grpPwSent.Controls.Add( this.txtSpecReplTo );
             this.grpPwSent.Controls.Add( this.txtSpecReplFrom );
             this.grpPwSent.Controls.Add( this.lblSpecReplTo );
             this.grpPwSent.Controls.Add( this.lblSpecReplFrom );
@@ -307,13 +307,13 @@ namespace PwdGen
             this.lblSpecialChars.TabIndex = 4;
             this.lblSpecialChars.Text = "Satzzeichen:";
             // 
-            // txtSepcReplTo
+            // txtSpecReplTo
             // 
-            this.txtSepcReplTo.Font = new System.Drawing.Font( "Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte)( 0 ) ) );
-            this.txtSepcReplTo.Location = new System.Drawing.Point( 132, 82 );
-            this.txtSepcReplTo.Name = "txtSepcReplTo";
-            this.txtSepcReplTo.Size = new System.Drawing.Size( 252, 21 );
-            this.txtSepcReplTo.TabIndex = 3;
+            this.txtSpecReplTo.Font = new System.Drawing.Font( "Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte)( 0 ) ) );
+            this.txtSpecReplTo.Location = new System.Drawing.Point( 132, 82 );
+            this.txtSpecReplTo.Name = "txtSpecReplTo";
+            this.txtSpecReplTo.Size = new System.Drawing.Size( 252, 21 );
+            this.txtSpecReplTo.TabIndex = 3;
             // 
             // txtSpecReplFrom
             // 
@@ -805,7 +805,7 @@ namespace PwdGen
             this.grpPwChkRequire.Controls.Add( this.lblRequireOk1 );
             this.grpPwChkRequire.Controls.Add( this.lblPwChkReqLen );
             this.grpPwChkRequire.Controls.Add( this.lblPwChkStrength );
-            this.grpPwChkRequire.Controls.Add( this.piRequireWarn2 );
+            this.grpPwChkRequire.Controls.Add( this.picRequireWarn2 );
             this.grpPwChkRequire.Controls.Add( this.picRequireOk2 );
             this.grpPwChkRequire.Controls.Add( this.lblPwChkReqLow );
             this.grpPwChkRequire.Controls.Add( this.picRequireOk1 );
@@ -900,14 +900,14 @@ namespace PwdGen
             this.lblPwChkStrength.TabIndex = 2;
             this.lblPwChkStrength.Text = "Passwortstärke:";
             // 
-            // piRequireWarn2
+            // picRequireWarn2
             // 
-            this.piRequireWarn2.Image = global::PwdGen.Properties.Resources.CheckWarn;
-            this.piRequireWarn2.Location = new System.Drawing.Point( 147, 162 );
-            this.piRequireWarn2.Name = "piRequireWarn2";
-            this.piRequireWarn2.Size = new System.Drawing.Size( 12, 12 );
-            this.piRequireWarn2.TabIndex = 9;
-            this.piRequireWarn2.TabStop = false;
+            this.picRequireWarn2.Image = global::PwdGen.Properties.Resources.CheckWarn;
+            this.picRequireWarn2.Location = new System.Drawing.Point( 147, 162 );
+            this.picRequireWarn2.Name = "picRequireWarn2";
+            this.picRequireWarn2.Size = new System.Drawing.Size( 12, 12 );
+            this.picRequireWarn2.TabIndex = 9;
+            this.picRequireWarn2.TabStop = false;
             // 
             // picRequireOk2
             // 
@@ -1148,7 +1148,7 @@ namespace PwdGen
             ( (System.ComponentModel.ISupportInitialize)(this.picNotesWarn1) ).EndInit();
             this.grpPwChkRequire.ResumeLayout( false );
             this.grpPwChkRequire.PerformLayout();
-            ( (System.ComponentModel.ISupportInitialize)(this.piRequireWarn2) ).EndInit();
+            ( (System.ComponentModel.ISupportInitialize)(this.picRequireWarn2) ).EndInit();
             ( (System.ComponentModel.ISupportInitialize)(this.picRequireOk2) ).EndInit();
             ( (System.ComponentModel.ISupportInitialize)(this.picRequireOk1) ).EndInit();
             ( (System.ComponentModel.ISupportInitialize)(this.picRequireGood2) ).EndInit();
@@ -1183,7 +1183,7 @@ namespace PwdGen
         private System.Windows.Forms.CheckBox chkIntegrateShowToolButton;
         private System.Windows.Forms.CheckBox chkIntegrate;
         private System.Windows.Forms.GroupBox grpPwSent;
-        private System.Windows.Forms.TextBox txtSepcReplTo;
+        private System.Windows.Forms.TextBox txtSpecReplTo;
         private System.Windows.Forms.TextBox txtSpecReplFrom;
         private System.Windows.Forms.Label lblSpecReplTo;
         private System.Windows.Forms.Label lblSpecReplFrom;
@@ -1264,7 +1264,7 @@ namespace PwdGen
         private System.Windows.Forms.Label lblRequireGood2;
         private System.Windows.Forms.Label lblRequireWarn2;
         private System.Windows.Forms.Label lblRequireOk2;
-        private System.Windows.Forms.PictureBox piRequireWarn2;
+        private System.Windows.Forms.PictureBox picRequireWarn2;
         private System.Windows.Forms.PictureBox picRequireOk2;
         private System.Windows.Forms.PictureBox picRequireGood2;
         private System.Windows.Forms.NumericUpDown nudPwChkStrengthW;

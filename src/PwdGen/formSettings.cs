@@ -16,13 +16,13 @@ namespace PwdGen
         /// </summary>
         private void UpdateLanguage()
             {
-            int x_FontSize;
+            int iFontSize;
             
             // A missing or non-numeric size falls back to 8. The Font constructor still rejects a
             // size of zero or below, and that is not caught.
-            try { x_FontSize = Convert.ToInt32( Lng.Str( "General.Font.Size", "8" ) ); }
-            catch { x_FontSize = 8; }
-            this.Font = new System.Drawing.Font( Lng.Str( "General.Font.Name", "Tahoma" ), x_FontSize );
+            try { iFontSize = Convert.ToInt32( Lng.Str( "General.Font.Size", "8" ) ); }
+            catch { iFontSize = 8; }
+            this.Font = new System.Drawing.Font( Lng.Str( "General.Font.Name", "Tahoma" ), iFontSize );
 
             // The keys are spelled "RigthToLeft" as they stand, and language files must use the
             // same spelling. Only "yes", in any case, turns right-to-left on.
@@ -118,20 +118,20 @@ namespace PwdGen
             // Satz
             txtSpecialChars.Text = HlpMain.Settings.SpecialCharacters;
             txtSpecReplFrom.Text = HlpMain.Settings.SpecialReplaceFrom;
-            txtSepcReplTo.Text = HlpMain.Settings.SpecialReplaceTo;
+            txtSpecReplTo.Text = HlpMain.Settings.SpecialReplaceTo;
 
             // Wortlisten
             lstWordlists.Items.Clear();
             // AppPath is joined directly to "Wordlists", so it must end with a directory
             // separator. Only top-level *.txt files are listed.
-            string[] x_SharedFiles = Fnc.GetFiles( HlpMain.Settings.AppPath + "Wordlists", "*.txt", System.IO.SearchOption.TopDirectoryOnly );
-            foreach( string x_File in x_SharedFiles )
+            string[] saWordlistFiles = Fnc.GetFiles( HlpMain.Settings.AppPath + "Wordlists", "*.txt", System.IO.SearchOption.TopDirectoryOnly );
+            foreach( string sFile in saWordlistFiles )
                 {
-                string x_File2 = Fnc.GetFileTitle( x_File );
+                string sTitle = Fnc.GetFileTitle( sFile );
                 // SelectedWordFiles holds lower-case names, as written by btnOk_Click, so the
                 // match ignores case.
-                bool x_File_Checked = HlpMain.Settings.SelectedWordFiles.Contains( x_File2.ToLower() );
-                lstWordlists.Items.Add( x_File2, x_File_Checked );
+                bool bChecked = HlpMain.Settings.SelectedWordFiles.Contains( sTitle.ToLower() );
+                lstWordlists.Items.Add( sTitle, bChecked );
                 }
 
             // PW-Check
@@ -272,14 +272,14 @@ namespace PwdGen
             HlpMain.Settings.MaxListCount = (int)nudListMaxCount.Value;
             HlpMain.Settings.SpecialCharacters = txtSpecialChars.Text;
             HlpMain.Settings.SpecialReplaceFrom = txtSpecReplFrom.Text;
-            HlpMain.Settings.SpecialReplaceTo = txtSepcReplTo.Text;
+            HlpMain.Settings.SpecialReplaceTo = txtSpecReplTo.Text;
 
             // The selection is rebuilt from the list alone. A stored name with no file in the
             // folder is dropped on OK.
             HlpMain.Settings.SelectedWordFiles.Clear();
             // The cast to string holds because only strings from Fnc.GetFileTitle are added to the
             // list.
-            foreach( string x_File in lstWordlists.CheckedItems ) HlpMain.Settings.SelectedWordFiles.Add( x_File.ToLower() );
+            foreach( string sTitle in lstWordlists.CheckedItems ) HlpMain.Settings.SelectedWordFiles.Add( sTitle.ToLower() );
 
             // DecimalPlaces is 0 by default, so the int casts only ever see whole numbers.
             HlpMain.Settings.PwCheck.LengthGood = (int)nudPwChkReqLenG.Value;
