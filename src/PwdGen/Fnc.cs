@@ -155,12 +155,11 @@ namespace PwdGen
         /// <param name="SplitOption">Split options</param>
         public static string StrPart(string sString, string sDelim, int iPart, StringSplitOptions SplitOption)
 		{
-			string sString1 = sString;
 			string[] sStringParts;
             // The count limit iPart + 1 keeps the requested part separate from the rest; for
             // "a,b,c,d" with "," and iPart 2 the parts are "a","b","c,d" and "b" is returned.
             // iPart is 1-based; 0 or less throws.
-            sStringParts = sString1.Split(new string[] { sDelim }, iPart + 1, SplitOption);
+            sStringParts = sString.Split(new string[] { sDelim }, iPart + 1, SplitOption);
 			if (sStringParts.Length >= iPart)
 				return sStringParts[iPart - 1];
 			else
@@ -418,11 +417,11 @@ namespace PwdGen
         /// <param name="soSearchOption">Search subfolders</param>
         public static string[] GetFiles(string sPath, string sFileMask, SearchOption soSearchOption)
         {
-            string[] sFandF = new string[0];
+            string[] saFiles = new string[0];
 
-            sFandF = Directory.GetFiles(sPath, sFileMask, soSearchOption);
-            if (sFandF.Length == 0)
-                return sFandF;
+            saFiles = Directory.GetFiles(sPath, sFileMask, soSearchOption);
+            if (saFiles.Length == 0)
+                return saFiles;
 
             // Directory.GetFiles also returns short (8.3) name matches, so a mask like "*.txt" can
             // return "a.txta"; the results are filtered again against the long file name with a
@@ -436,16 +435,16 @@ namespace PwdGen
             // characters in the mask (such as "+" or "(") are escaped and match themselves.
             sFileMask = "^" + sFileMask + "$";
 
-            Regex regex1 = new Regex(sFileMask, RegexOptions.Compiled |
+            Regex rxMask = new Regex(sFileMask, RegexOptions.Compiled |
                                                 RegexOptions.IgnoreCase |
                                                 RegexOptions.CultureInvariant);
 
             ArrayList ar = new ArrayList();
-            foreach (string sFile in sFandF)
+            foreach (string sFile in saFiles)
             {
                 // The match runs on the name after the last backslash or slash only, so the folder
                 // part never affects the result.
-                if (regex1.IsMatch(GetFileName(sFile)))
+                if (rxMask.IsMatch(GetFileName(sFile)))
                     ar.Add(sFile);
             }
             return (string[])ar.ToArray(typeof(string));

@@ -38,7 +38,7 @@ namespace PwdGen
                 this.RightToLeft = RightToLeft.Yes;
             else
                 this.RightToLeft = RightToLeft.No;
-            this.RightToLeftLayout = Lng.Str("General.Font.RigthToLeftLayout", "No").ToLowerInvariant() == "yes" ? true : false;
+            this.RightToLeftLayout = Lng.Str("General.Font.RigthToLeftLayout", "No").ToLowerInvariant() == "yes";
 
             this.Text = Lng.Str("PwCrypt.Form.Title", "Passwort verschlüsseln");
             //-----------------------------------------

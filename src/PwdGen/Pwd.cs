@@ -416,8 +416,7 @@ namespace PwdGen
 			if (iBits == 0) return 0;
 			// Entropy estimate as length times log2(pool). Example: 8 chars from pool 62 is 8 ×
 			// 5.95, about 47.6.
-			double dblStr = sPassword.Length * (Math.Log(iBits) / Math.Log(2));
-			return dblStr;
+			return sPassword.Length * (Math.Log(iBits) / Math.Log(2));
 		}
 		#endregion
 
@@ -461,15 +460,11 @@ namespace PwdGen
 			CheckPasswordResult r = new CheckPasswordResult();
 			if (sPassword == null) return r;
 
-			string sPw = sPassword;
 			// Lower-cased copy for the NoCase counts, which keep the same indices as the original.
 			string sPwNoCase = sPassword.ToLower();
 
-			r.Length = sPw.Length;
-			r.Strength = GetPasswordStrength(sPw);
-
-			if (r.Strength == 0d)
-				r.Strength = 0d;
+			r.Length = sPassword.Length;
+			r.Strength = GetPasswordStrength(sPassword);
 
 			char c, cn;
 			char cLast = '\0', cnLast = '\0', cType = ' ';
@@ -477,7 +472,7 @@ namespace PwdGen
 
 			for (int i = 0; i < r.Length; i++)
 			{
-				c = sPw[i];
+				c = sPassword[i];
 				cn = sPwNoCase[i];
 
 				// Repeated chars
@@ -553,18 +548,18 @@ namespace PwdGen
 				// Alpha
 				sFwd = SetCpLower.Substring(i, 3);
 				sFwdNoCase = SetCpUpper.Substring(i, 3);
-				if (sPw.IndexOf(sFwd, StringComparison.Ordinal) > -1) ++r.SeqAlpha;
+				if (sPassword.IndexOf(sFwd, StringComparison.Ordinal) > -1) ++r.SeqAlpha;
 				// SeqAlpha counts lower and upper windows separately, so "abcABC" gives 2, while
 				// the NoCase check gives 1.
-				if (sPw.IndexOf(sFwdNoCase, StringComparison.Ordinal) > -1) ++r.SeqAlpha;
-				if (sPw.IndexOf(sFwd, StringComparison.OrdinalIgnoreCase) > -1) ++r.SeqAlphaNoCase;
+				if (sPassword.IndexOf(sFwdNoCase, StringComparison.Ordinal) > -1) ++r.SeqAlpha;
+				if (sPassword.IndexOf(sFwd, StringComparison.OrdinalIgnoreCase) > -1) ++r.SeqAlphaNoCase;
 
 				// Alpha rev
 				sRev = SetCpLowerRev.Substring(i, 3);
 				sRevNoCase = SetCpUpperRev.Substring(i, 3);
-				if (sPw.IndexOf(sRev, StringComparison.Ordinal) > -1) ++r.SeqAlphaRev;
-				if (sPw.IndexOf(sRevNoCase, StringComparison.Ordinal) > -1) ++r.SeqAlphaRev;
-				if (sPw.IndexOf(sRev, StringComparison.OrdinalIgnoreCase) > -1) ++r.SeqAlphaRevNoCase;
+				if (sPassword.IndexOf(sRev, StringComparison.Ordinal) > -1) ++r.SeqAlphaRev;
+				if (sPassword.IndexOf(sRevNoCase, StringComparison.Ordinal) > -1) ++r.SeqAlphaRev;
+				if (sPassword.IndexOf(sRev, StringComparison.OrdinalIgnoreCase) > -1) ++r.SeqAlphaRevNoCase;
 			}
 			len = SetCpLowerKbd.Length - 2;
 			for (int i = 0; i < len; i++)
@@ -572,16 +567,16 @@ namespace PwdGen
 				// Kbd
 				sFwdKbd = SetCpLowerKbd.Substring(i, 3);
 				sFwdKbdNoCase = SetCpUpperKbd.Substring(i, 3);
-				if (sPw.IndexOf(sFwdKbd, StringComparison.Ordinal) > -1) ++r.SeqAlphaKbd;
-				if (sPw.IndexOf(sFwdKbdNoCase, StringComparison.Ordinal) > -1) ++r.SeqAlphaKbd;
-				if (sPw.IndexOf(sFwdKbd, StringComparison.OrdinalIgnoreCase) > -1) ++r.SeqAlphaKbdNoCase;
+				if (sPassword.IndexOf(sFwdKbd, StringComparison.Ordinal) > -1) ++r.SeqAlphaKbd;
+				if (sPassword.IndexOf(sFwdKbdNoCase, StringComparison.Ordinal) > -1) ++r.SeqAlphaKbd;
+				if (sPassword.IndexOf(sFwdKbd, StringComparison.OrdinalIgnoreCase) > -1) ++r.SeqAlphaKbdNoCase;
 
 				// Kbd rev
 				sRevKbd = SetCpLowerKbdRev.Substring(i, 3);
 				sRevKbdNoCase = SetCpUpperKbdRev.Substring(i, 3);
-				if (sPw.IndexOf(sRevKbd, StringComparison.Ordinal) > -1) ++r.SeqAlphaKbdRev;
-				if (sPw.IndexOf(sRevKbdNoCase, StringComparison.Ordinal) > -1) ++r.SeqAlphaKbdRev;
-				if (sPw.IndexOf(sRevKbd, StringComparison.OrdinalIgnoreCase) > -1) ++r.SeqAlphaKbdRevNoCase;
+				if (sPassword.IndexOf(sRevKbd, StringComparison.Ordinal) > -1) ++r.SeqAlphaKbdRev;
+				if (sPassword.IndexOf(sRevKbdNoCase, StringComparison.Ordinal) > -1) ++r.SeqAlphaKbdRev;
+				if (sPassword.IndexOf(sRevKbd, StringComparison.OrdinalIgnoreCase) > -1) ++r.SeqAlphaKbdRevNoCase;
 			}
 
 			// Numbers
@@ -592,10 +587,10 @@ namespace PwdGen
 			for (int i = 0; i < len; i++)
 			{
 				sFwdNum = SetCpNumber.Substring(i, 2);
-				if (sPw.IndexOf(sFwdNum) > -1) ++r.SeqNumber;
+				if (sPassword.IndexOf(sFwdNum) > -1) ++r.SeqNumber;
 
 				sRevNum = SetCpNumberRev.Substring(i, 2);
-				if (sPw.IndexOf(sRevNum) > -1) ++r.SeqNumberRev;
+				if (sPassword.IndexOf(sRevNum) > -1) ++r.SeqNumberRev;
 			}
 
 			return r;

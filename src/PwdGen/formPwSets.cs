@@ -26,7 +26,7 @@ namespace PwdGen
       try { 
         Size = Convert.ToInt32(Lng.Str("General.Font.Size", "8"));
       } catch { Size = 8; } 
-      this.Font = new System.Drawing.Font(Lng.Str("General.Font.Name", "Tahoma"), (float)Size);
+      this.Font = new System.Drawing.Font(Lng.Str("General.Font.Name", "Tahoma"), Size);
       if (Lng.Str("General.Font.RigthToLeft", "No").ToLowerInvariant() == "yes") {
         this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
       } else {
