@@ -208,7 +208,7 @@ namespace PwdGen
       HlpMain.Settings.LastTabIndex = 0;
 
 
-    HlpMain.Settings.Language = s.GetValueString("Main.Language", "Deutsch (intern)");
+    HlpMain.Settings.Language = s.GetValueString("Main.Language", Lng.DefaultLanguageName);
 
 
     HlpMain.Settings.Simple.PwSetType = s.GetValueInt("Simple.PwSetType", 1);

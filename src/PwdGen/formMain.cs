@@ -2180,9 +2180,9 @@ namespace PwdGen
             // The ComboBox.SelectedIndex setter throws for values below -1 or past the last item.
             // Stored values must stay within 0-2 here and 0-1 for the number position; -1, as
             // saved when nothing was selected, is accepted.
-            cmbSimpleLength.SelectedIndex = (int)HlpMain.Settings.Simple.PwLength;
+            cmbSimpleLength.SelectedIndex = HlpMain.Settings.Simple.PwLength;
             chkSimplewUseNumbers.Checked = HlpMain.Settings.Simple.UseNumbers;
-            cmbSimpleNumPos.SelectedIndex = (int)HlpMain.Settings.Simple.NumPos;
+            cmbSimpleNumPos.SelectedIndex = HlpMain.Settings.Simple.NumPos;
             // NumericUpDown.Value throws outside its range, which is 1-9 here and 1-1000 for
             // nudPwCount.
             nudSimpleNumCount.Value = HlpMain.Settings.Simple.NumCount;
@@ -2808,7 +2808,7 @@ namespace PwdGen
                 Process proc = new Process();
                 // Only the language "Deutsch (intern)" gets the German page; every other language
                 // gets the English one.
-                if (Lng.CurrentLanguage == "Deutsch (intern)")
+                if (Lng.CurrentLanguage == Lng.DefaultLanguageName)
                 {
                     proc.StartInfo.FileName = "https://www.pwtool.example/de/software/passwordgenerator";
                 }
@@ -2853,7 +2853,7 @@ namespace PwdGen
             {
                 Process proc = new Process();
                 // Same language rule as the website link.
-                if (Lng.CurrentLanguage == "Deutsch (intern)")
+                if (Lng.CurrentLanguage == Lng.DefaultLanguageName)
                 {
                     proc.StartInfo.FileName = "https://www.pwtool.example/de/support";
                 }
@@ -3421,9 +3421,7 @@ namespace PwdGen
             // The strength is shown only for a single selection and left blank otherwise.
             if (lvPasswords.SelectedItems != null && lvPasswords.SelectedItems.Count == 1)
             {
-                double d;
-                d = Pwd.GetPasswordStrength(lvPasswords.SelectedItems[0].Text);
-                tbPwListStrength.Text = Lng.Str("Main.tbPwListStrength.Text", "{0} Bit", Math.Round(d, 0).ToString());
+                tbPwListStrength.Text = Lng.Str("Main.tbPwListStrength.Text", "{0} Bit", Math.Round(Pwd.GetPasswordStrength(lvPasswords.SelectedItems[0].Text), 0).ToString());
             }
             else
             {
@@ -3589,8 +3587,7 @@ namespace PwdGen
                 }
                 // The pattern is copied for each password, so "{#}" is still there on the next
                 // pass. The number is 1-based: the third password gets "3".
-                string localPwSet=sPwSet;
-                localPwSet = localPwSet.Replace("{#}", (i + 1).ToString());
+                string localPwSet = sPwSet.Replace("{#}", (i + 1).ToString());
                 sPassword = Pwd.GetPwd(localPwSet, cmbSpecial.Text, sExclude, chkNoRepeat.Checked, chkSpecialReplace.Checked, HlpMain.Wordlist);
                 lvPasswords.Items.Add(sPassword);
             }
