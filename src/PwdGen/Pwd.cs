@@ -373,50 +373,49 @@ namespace PwdGen
 			return sResult;
 		}
 		#endregion
-		#region GetCharSetBits, PasswordStrength
+		#region GetCharSetSize, PasswordStrength
 		private const string szSetUpper = "ABCDEFGHIJKLMNOPQRSTUVWXYZ";
 		private const string szSetLower = "abcdefghijklmnopqrstuvwxyz";
 		private const string szSetNumeric = "0123456789";
 		private const string szSetUmlaut = "äöüÄÖÜß";
 		private const string szSetSpecial = " ,.-;:_#+*<>|'~^°!\"§$%&/()=?\\}][{²³@€µ´`";
-		private const string szSetDiv9 = "¡¢£¤¥¦©ª«¬\u00AD®¯¨±¶·¸¹º»¼½¾¿×÷";
-		private const string szSetMiscA9 = "àáâãåæçèéêëìíîïðñòóôõøùúûýþÿ";
-		private const string szSetMiscA = "ÀÁÂÃÅÆÇÈÊÉËÌÍÎÏÐÑÒÓÔÕØÙÚÛÝÞ";
+		private const string szSetSymbol = "¡¢£¤¥¦©ª«¬\u00AD®¯¨±¶·¸¹º»¼½¾¿×÷";
+		private const string szSetAccentLower = "àáâãåæçèéêëìíîïðñòóôõøùúûýþÿ";
+		private const string szSetAccentUpper = "ÀÁÂÃÅÆÇÈÊÉËÌÍÎÏÐÑÒÓÔÕØÙÚÛÝÞ";
 
 		/// <summary>
-		/// Adds the size of every character class present; this is a pool size, not bits. Example:
-		/// "aB3" gives 26+26+10 = 62.
+		/// Adds the size of every character class present. Example: "aB3" gives 26+26+10 = 62.
 		/// </summary>
-		private static int GetCharSetBits(string sPassword)
+		private static int GetCharSetSize(string sPassword)
 		{
-			int iBits = 0;
+			int iSetSize = 0;
 			if (sPassword.IndexOfAny(szSetLower.ToCharArray()) > -1)		// Groß/kleinbuchstaben
-				iBits += szSetLower.Length;
+				iSetSize += szSetLower.Length;
 			if (sPassword.IndexOfAny(szSetUpper.ToCharArray()) > -1)
-				iBits += szSetUpper.Length;
+				iSetSize += szSetUpper.Length;
 			if (sPassword.IndexOfAny(szSetNumeric.ToCharArray()) > -1)		// Numerische Zeichen
-				iBits += szSetNumeric.Length;
+				iSetSize += szSetNumeric.Length;
 			if (sPassword.IndexOfAny(szSetUmlaut.ToCharArray()) > -1)		// Zeichen mit Umlaut
-				iBits += szSetUmlaut.Length;
+				iSetSize += szSetUmlaut.Length;
 			if (sPassword.IndexOfAny(szSetSpecial.ToCharArray()) > -1)		// Sonderzeichen
-				iBits += szSetSpecial.Length;
-			if (sPassword.IndexOfAny(szSetDiv9.ToCharArray()) > -1)			// Misc 9
-				iBits += szSetDiv9.Length;
-			if (sPassword.IndexOfAny(szSetMiscA9.ToCharArray()) > -1)		// Misc A9
-				iBits += szSetMiscA9.Length;
-			if (sPassword.IndexOfAny(szSetMiscA.ToCharArray()) > -1)		// Misc A
-				iBits += szSetMiscA.Length;
-			return iBits;
+				iSetSize += szSetSpecial.Length;
+			if (sPassword.IndexOfAny(szSetSymbol.ToCharArray()) > -1)		// Weitere Symbole
+				iSetSize += szSetSymbol.Length;
+			if (sPassword.IndexOfAny(szSetAccentLower.ToCharArray()) > -1)	// Kleinbuchstaben mit Akzent
+				iSetSize += szSetAccentLower.Length;
+			if (sPassword.IndexOfAny(szSetAccentUpper.ToCharArray()) > -1)	// Großbuchstaben mit Akzent
+				iSetSize += szSetAccentUpper.Length;
+			return iSetSize;
 		}
 
 		public static double GetPasswordStrength(string sPassword)
 		{
-			int iBits = GetCharSetBits(sPassword);
+			int iSetSize = GetCharSetSize(sPassword);
 			// No known class present means Log(0) would be infinite, so 0 is returned.
-			if (iBits == 0) return 0;
+			if (iSetSize == 0) return 0;
 			// Entropy estimate as length times log2(pool). Example: 8 chars from pool 62 is 8 ×
 			// 5.95, about 47.6.
-			return sPassword.Length * (Math.Log(iBits) / Math.Log(2));
+			return sPassword.Length * (Math.Log(iSetSize) / Math.Log(2));
 		}
 		#endregion
 
